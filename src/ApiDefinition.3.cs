@@ -22,11 +22,14 @@ namespace Shared.IOS.ZALNOREL
 		[Export("mProgressTextSize")]
 		int MProgressTextSize { get; set; }
         /// <summary>
-        /// Typed view over the weak delegate below. Because that property is exported with
-        /// ArgumentSemantic.Weak, the native control does not retain the delegate, so the caller
-        /// must keep its own strong reference or callbacks stop once it is collected. Assigning an
-        /// object that does not implement RENVETOSeekBarProgressChangedDelegate through the weak
-        /// property still compiles, but this typed getter then cannot return it as that type.
+        /// Typed wrapper around WeakMProgressChangedDelegate; both read and write the same native
+        /// mProgressChangedDelegate slot, so setting one replaces whatever was set through the
+        /// other. The slot is weak: the control holds no strong reference, and a delegate kept only
+        /// here can be released, after which position-change callbacks silently stop. Although the
+        /// native header marks the property _Nonnull, the binding accepts null on the weak form,
+        /// which detaches the listener. Any object implementing RENVETOSeekBarProgressChangedDelegate
+        /// works; an NSObject assigned directly to the weak property must answer the protocol's
+        /// selectors itself.
         /// </summary>
         [Wrap("WeakMProgressChangedDelegate")]
         RENVETOSeekBarProgressChangedDelegate MProgressChangedDelegate { get; set; }

@@ -101,12 +101,4 @@ namespace Shared.IOS.ZALNOREL{
 	interface SeekBarDelegate
 	{
 	}
-
-	[Protocol, BaseType(typeof(NSObject), Name = "SelectItemDelegate"), Model ()]
-	interface SelectItemDelegate
-	{
-		[Abstract]
-		[Export("onSelectItem:")]
-		void OnSelectItem (nint mSelectIndex);
-	}
 }
