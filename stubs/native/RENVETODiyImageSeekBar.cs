@@ -6,27 +6,15 @@ using UIKit;
 namespace ZALNOREL.Native
 {
 	[Register ("RENVETODiyImageSeekBar")]
-	public class RENVETODiyImageSeekBar : SeekBar
+	public class RENVETODiyImageSeekBar : OfflineSeekBar
 	{
-		int padding;
-
-		[Export ("initWithFrameSeekBar:")]
-		public void InitWithFrameSeekBar (CGRect mCGRect) => Frame = mCGRect;
-
-		[Export ("mProgress")]
-		public int Progress {
-			get => progress;
-			set => SetProgress (value);
-		}
+		protected int padding;
 
 		[Export ("mArcBackBarColor")]
 		public UIColor ArcBackBarColor { get; set; }
 
 		[Export ("mProgressBarColor")]
 		public UIColor ProgressBarColor { get; set; }
-
-		[Export ("isProgressTextShow")]
-		public bool IsProgressTextShow { get; set; }
 
 		public UIImage ButtonImage { get; private set; }
 		public int ButtonHeight { get; private set; }
@@ -43,9 +31,6 @@ namespace ZALNOREL.Native
 
 		[Export ("setSeekBarPadding:")]
 		public void SetSeekBarPadding (int Padding) => padding = Padding;
-
-		[Export ("setOffline:")]
-		public void SetOffline (bool isOffline) => offline = isOffline;
 
 		protected override double FractionAt (CGPoint point) => Along (point.X, Frame.Width, padding, padding);
 	}

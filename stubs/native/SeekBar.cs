@@ -74,6 +74,15 @@ namespace ZALNOREL.Native
 			return Math.Clamp ((position - startPadding) / (length - startPadding - endPadding), 0, 1);
 		}
 
+		// The share of the range that the progress has covered: 0 at its min, 1 at its max.
+		protected double Covered => (progress - min) / (double) (max - min);
+
+		// Where a fraction lies along a length between the paddings at either end: Along's inverse.
+		protected static nfloat At (double fraction, nfloat length, double startPadding, double endPadding)
+		{
+			return (nfloat) (startPadding + fraction * (length - startPadding - endPadding));
+		}
+
 		// The fraction of an arc round the frame's centre, open at the bottom by openAngle degrees
 		// and running clockwise from the gap's left end; a point in the gap counts at its nearer end.
 		protected static double AlongArc (CGPoint point, CGRect frame, double openAngle)
@@ -85,5 +94,28 @@ namespace ZALNOREL.Native
 				covered = covered - sweep < 360 - covered ? sweep : 0;
 			return covered / sweep;
 		}
+	}
+
+	// The seek bars that keep their progress as mProgress and may show it as text.
+	public abstract class ProgressSeekBar : SeekBar
+	{
+		[Export ("mProgress")]
+		public int Progress {
+			get => progress;
+			set => SetProgress (value);
+		}
+
+		[Export ("isProgressTextShow")]
+		public bool IsProgressTextShow { get; set; }
+	}
+
+	// The seek bars set up by initWithFrameSeekBar: that may be put offline.
+	public abstract class OfflineSeekBar : ProgressSeekBar
+	{
+		[Export ("initWithFrameSeekBar:")]
+		public void InitWithFrameSeekBar (CGRect mCGRect) => Frame = mCGRect;
+
+		[Export ("setOffline:")]
+		public void SetOffline (bool isOffline) => offline = isOffline;
 	}
 }
