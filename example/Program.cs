@@ -13,6 +13,7 @@ namespace Example
 		{
 			SeekBars.Run ();
 			MoreSeekBars.Run ();
+			TouchIDAndCrop.Run ();
 		}
 	}
 
