@@ -12,6 +12,7 @@ namespace Example
 		static void Main ()
 		{
 			SeekBars.Run ();
+			Pickers.Run ();
 		}
 	}
 
