@@ -14,6 +14,7 @@ namespace Example
 			SeekBars.Run ();
 			MoreSeekBars.Run ();
 			TouchIDAndCrop.Run ();
+			Pickers.Run ();
 		}
 	}
 
