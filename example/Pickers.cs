@@ -12,11 +12,6 @@ namespace Example
 		public override void onDidSelectedGestureLockView (string selectNumStr, int selectCount) => Console.WriteLine ($"  delegate: didSelectedGestureLockView: \"{selectNumStr}\" selectCount: {selectCount}");
 	}
 
-	class PrintingSelectItemDelegate : SelectItemDelegate
-	{
-		public override void OnSelectItem (nint mSelectIndex) => Console.WriteLine ($"  delegate: onSelectItem: {mSelectIndex}");
-	}
-
 	class PrintingPickerDelegate : RENVETOPickerviewChangedDelegate
 	{
 		public override void SelectIndex2 (nint selectIndex1, nint selectIndex2, nint selectIndex3) => Console.WriteLine ($"  delegate: onOptionsSelectChangeListener: {selectIndex1} selectIndex2: {selectIndex2} selectIndex3: {selectIndex3}");

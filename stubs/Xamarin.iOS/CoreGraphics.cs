@@ -22,9 +22,6 @@ namespace CoreGraphics
 		public nfloat X, Y, Width, Height;
 		public CGRect (nfloat x, nfloat y, nfloat width, nfloat height) { X = x; Y = y; Width = width; Height = height; }
 		public CGRect (double x, double y, double width, double height) : this ((nfloat) x, (nfloat) y, (nfloat) width, (nfloat) height) { }
-		public CGSize Size => new CGSize (Width, Height);
-		public nfloat GetMidX () => X + Width / 2;
-		public nfloat GetMidY () => Y + Height / 2;
 		public override string ToString () => $"{{X={X}, Y={Y}, Width={Width}, Height={Height}}}";
 	}
 }

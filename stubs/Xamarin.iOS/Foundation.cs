@@ -136,8 +136,6 @@ namespace Foundation
 
 		public nint NIntValue => (nint) value;
 
-		public int Int32Value => (int) value;
-
 		public override string ToString () => value.ToString (System.Globalization.CultureInfo.InvariantCulture);
 	}
 
@@ -169,11 +167,7 @@ namespace Foundation
 
 		public NSSet (params NSObject [] objs) { items = (NSObject []) objs.Clone (); }
 
-		public nuint Count => (nuint) items.Length;
-
 		public NSObject AnyObject => items.FirstOrDefault ();
-
-		public T [] ToArray<T> () where T : NSObject => items.OfType<T> ().ToArray ();
 	}
 
 	public class NSDictionary : NSObject
@@ -188,8 +182,6 @@ namespace Foundation
 
 		public static NSDictionary FromObjectsAndKeys (NSObject [] objects, NSObject [] keys) => new NSDictionary (objects, keys);
 
-		public nuint Count => (nuint) entries.Count;
-
 		public NSObject [] Keys => entries.Keys.ToArray ();
 
 		public NSObject this [NSObject key] => ObjectForKey (key);
@@ -203,15 +195,10 @@ namespace Foundation
 		{
 			Domain = domain;
 			Code = code;
-			UserInfo = userInfo;
 		}
 
 		public string Domain { get; }
 		public nint Code { get; }
-		public NSDictionary UserInfo { get; }
-		public string LocalizedDescription => UserInfo?.ObjectForKey (new NSString ("NSLocalizedDescription"))?.ToString () ?? $"The operation couldn’t be completed. ({Domain} error {Code}.)";
-
-		public override string ToString () => LocalizedDescription;
 	}
 
 	public class NSCoder : NSObject { }

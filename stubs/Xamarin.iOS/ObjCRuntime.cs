@@ -401,16 +401,12 @@ namespace ObjCRuntime
 					return NSString.FromHandle (handle);
 				if (type == typeof (BlockLiteral))
 					return Target (handle) as BlockLiteral;
-				if (typeof (Delegate).IsAssignableFrom (type))
-					return (Target (handle) as BlockLiteral)?.Target;
 				if (type.IsArray)
 					return GetNSObject<NSArray> (handle)?.ToArray (type.GetElementType ());
 				return handle == IntPtr.Zero ? null : GetNSObject (handle, type.IsSubclassOf (typeof (NSObject)) ? type : typeof (NSObject));
 			}
 			if (value is string s && typeof (NSObject).IsAssignableFrom (type))
 				return new NSString (s);
-			if (value is NSObject obj && (type == typeof (IntPtr)))
-				return obj.Handle;
 			if (value is nfloat nf)
 				value = (double) nf;
 			if (type == typeof (nfloat))

@@ -124,11 +124,6 @@ namespace UIKit
 		public static UIColor Black => FromRGB (0, 0, 0);
 		public static UIColor Gray => FromRGB (128, 128, 128);
 
-		public void GetRGBA (out nfloat red, out nfloat green, out nfloat blue, out nfloat alpha)
-		{
-			red = this.red; green = this.green; blue = this.blue; alpha = this.alpha;
-		}
-
 		public override string ToString () => $"UIColor({(int) (red * 255)},{(int) (green * 255)},{(int) (blue * 255)},{alpha})";
 	}
 
