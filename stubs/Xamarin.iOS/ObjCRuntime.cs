@@ -238,7 +238,7 @@ namespace ObjCRuntime
 			for (; type != null; type = type.BaseType) {
 				var register = type.GetCustomAttribute<RegisterAttribute> (false);
 				if (register != null)
-					return register.Name ?? type.Name;
+					return register.Name;
 			}
 			return null;
 		}
@@ -297,7 +297,7 @@ namespace ObjCRuntime
 					foreach (var type in assembly.GetTypes ()) {
 						var register = type.GetCustomAttribute<RegisterAttribute> (false);
 						if (register != null)
-							(register.IsWrapper ? wrappers : natives) [register.Name ?? type.Name] = type;
+							(register.IsWrapper ? wrappers : natives) [register.Name] = type;
 					}
 				}
 			}

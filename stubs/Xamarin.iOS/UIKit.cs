@@ -12,26 +12,15 @@ namespace UIKit
 	public partial class UIView : NSObject
 	{
 		readonly List<UIView> subviews = new List<UIView> ();
-		CGRect frame;
 
 		public UIView () { }
-		public UIView (CGRect frame) { this.frame = frame; }
 		protected UIView (NSObjectFlag t) : base (t) { }
 		protected internal UIView (IntPtr handle) : base (handle) { }
 
 		// A wrapper of a native view passes what it is sent on to the native object.
 		protected bool IsWrapper => Runtime.Target (Handle) != this;
 
-		[Export ("frame")]
-		public virtual CGRect Frame {
-			get => IsWrapper ? Runtime.SendMessage<CGRect> (Handle, Selector.GetHandle ("frame")) : frame;
-			set {
-				if (IsWrapper)
-					Runtime.SendMessage<object> (Handle, Selector.GetHandle ("setFrame:"), value);
-				else
-					frame = value;
-			}
-		}
+		public CGRect Frame { get; set; }
 
 		[Export ("initWithCoder:")]
 		protected IntPtr InitWithCoder (NSCoder coder) => Handle;
@@ -85,7 +74,6 @@ namespace UIKit
 	public partial class UIControl : UIView
 	{
 		public UIControl () { }
-		public UIControl (CGRect frame) : base (frame) { }
 		protected UIControl (NSObjectFlag t) : base (t) { }
 		protected internal UIControl (IntPtr handle) : base (handle) { }
 
@@ -137,8 +125,6 @@ namespace UIKit
 
 	public class UILabel : UIView
 	{
-		public UILabel () { }
-		public UILabel (CGRect frame) : base (frame) { }
 		public string Text { get; set; }
 	}
 
