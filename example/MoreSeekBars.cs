@@ -89,6 +89,7 @@ namespace Example
 			Console.WriteLine ($"  read back: progress {upright.MProgress}, clickable {upright.IsClickable}");
 			upright.MProgressChangedDelegate = new PrintingSeekBarDelegate ();
 			Person.Drag (upright, new CGPoint (20, 250), new CGPoint (20, 150), new CGPoint (20, 50));
+			Console.WriteLine ($"  appearance: each image bar's class gives the same proxy twice {RENVETODiyImageSeekBar.Appearance.Handle == RENVETODiyImageSeekBar.Appearance.Handle && RENVETODiyImageVerticalSeekBar.Appearance.Handle == RENVETODiyImageVerticalSeekBar.Appearance.Handle}, the two classes' proxies differ {RENVETODiyImageSeekBar.Appearance.Handle != RENVETODiyImageVerticalSeekBar.Appearance.Handle}");
 
 			Console.WriteLine ("HDLCCNewSeekBar");
 			var thumb = new HDLCCNewSeekBar (new CGRect (0, 0, 300, 40), false);

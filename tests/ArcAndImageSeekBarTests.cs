@@ -84,6 +84,22 @@ namespace Shared.IOS.ZALNOREL.Tests
 		}
 
 		[Fact]
+		public void EachImageSeekBarClassHasItsOwnStableAppearanceProxy ()
+		{
+			var plain = RENVETODiyImageSeekBar.Appearance.Handle;
+			var upright = RENVETODiyImageVerticalSeekBar.Appearance.Handle;
+			Assert.NotEqual (IntPtr.Zero, plain);
+			Assert.NotEqual (IntPtr.Zero, upright);
+			Assert.Equal (plain, RENVETODiyImageSeekBar.GetAppearance<RENVETODiyImageSeekBar> ().Handle);
+			Assert.Equal (upright, RENVETODiyImageVerticalSeekBar.Appearance.Handle);
+			Assert.NotEqual (plain, upright);
+
+			var contained = RENVETODiyImageSeekBar.AppearanceWhenContainedIn (typeof (UIView)).Handle;
+			Assert.NotEqual (plain, contained);
+			Assert.Equal (contained, RENVETODiyImageSeekBar.AppearanceWhenContainedIn (typeof (UIView)).Handle);
+		}
+
+		[Fact]
 		public void SettingTheDelegateToNullDetachesIt ()
 		{
 			var bar = new RENVETODiyImageSeekBar ();

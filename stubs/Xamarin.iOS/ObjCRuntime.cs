@@ -2,7 +2,8 @@
 // selectors, classes, message sends, blocks and symbol lookup, all managed. A handle names an
 // object; a message to it runs the member whose [Export] names the selector, found on the
 // object's class and its bases. Native classes are the types registered (not as wrappers) in the
-// assemblies of the app's folder, as native code linked into the app.
+// assemblies of the app's folder, as native code linked into the app. A view class answers
+// "appearance" with UIKit's proxy for it.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -332,6 +333,8 @@ namespace ObjCRuntime
 					return receiver;
 				case "alloc" when target is Class.ClassObject cls:
 					return ((NSObject) Activator.CreateInstance (cls.Native, true)).Handle;
+				case "appearance" when target is Class.ClassObject view && typeof (UIKit.UIView).IsAssignableFrom (view.Native):
+					return UIKit.UIAppearance.Of (receiver, null, null);
 				case "respondsToSelector:":
 					return Find (target, Selector.GetName ((IntPtr) args [0])) != null;
 				}

@@ -3,6 +3,7 @@
 // TouchesBegan/TouchesMoved/TouchesEnded, reaches the native object as iOS sends it.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using CoreGraphics;
 using Foundation;
 using ObjCRuntime;
@@ -83,13 +84,36 @@ namespace UIKit
 		}
 	}
 
-	// Appearance proxies are not part of the stand-in: the class is sent "appearance" and, as a
-	// native class without it would, refuses.
+	// A view class's appearance proxy: an object that stands for the class-wide styling of that
+	// class and keeps nothing else. A view class answers "appearance" with its own proxy, the same
+	// each time; within containers and/or traits it has another, one for each set of them.
 	public static class UIAppearance
 	{
-		public static IntPtr GetAppearance (IntPtr class_ptr, params Type [] containers) => Runtime.SendMessage<IntPtr> (class_ptr, Selector.GetHandle ("appearance"));
-		public static IntPtr GetAppearance (IntPtr class_ptr, UITraitCollection traits) => GetAppearance (class_ptr);
-		public static IntPtr GetAppearance (IntPtr class_ptr, UITraitCollection traits, params Type [] containers) => GetAppearance (class_ptr);
+		sealed class Proxy { }
+
+		static readonly Dictionary<(IntPtr, IntPtr, string), IntPtr> proxies = new Dictionary<(IntPtr, IntPtr, string), IntPtr> ();
+
+		// The proxy of the class within the traits and the containers (null: the plain proxy).
+		internal static IntPtr Of (IntPtr class_ptr, UITraitCollection traits, string containers)
+		{
+			lock (proxies) {
+				var key = (class_ptr, traits?.Handle ?? IntPtr.Zero, containers);
+				if (!proxies.TryGetValue (key, out var proxy))
+					proxies [key] = proxy = Runtime.Register (new Proxy ());
+				return proxy;
+			}
+		}
+
+		public static IntPtr GetAppearance (IntPtr class_ptr, params Type [] containers) => GetAppearance (class_ptr, null, containers);
+		public static IntPtr GetAppearance (IntPtr class_ptr, UITraitCollection traits) => GetAppearance (class_ptr, traits, new Type [0]);
+
+		// The class is sent "appearance" first, so a class that has no proxy refuses here too.
+		public static IntPtr GetAppearance (IntPtr class_ptr, UITraitCollection traits, params Type [] containers)
+		{
+			if (Runtime.SendMessage<IntPtr> (class_ptr, Selector.GetHandle ("appearance")) == IntPtr.Zero)
+				return IntPtr.Zero;
+			return Of (class_ptr, traits, string.Join (",", (containers ?? new Type [0]).Select (t => t.FullName)));
+		}
 	}
 
 	public class UITraitCollection : NSObject { }
