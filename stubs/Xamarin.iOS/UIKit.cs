@@ -105,14 +105,14 @@ namespace UIKit
 		}
 
 		public static IntPtr GetAppearance (IntPtr class_ptr, params Type [] containers) => GetAppearance (class_ptr, null, containers);
-		public static IntPtr GetAppearance (IntPtr class_ptr, UITraitCollection traits) => GetAppearance (class_ptr, traits, new Type [0]);
+		public static IntPtr GetAppearance (IntPtr class_ptr, UITraitCollection traits) => GetAppearance (class_ptr, traits, Type.EmptyTypes);
 
 		// The class is sent "appearance" first, so a class that has no proxy refuses here too.
 		public static IntPtr GetAppearance (IntPtr class_ptr, UITraitCollection traits, params Type [] containers)
 		{
 			if (Runtime.SendMessage<IntPtr> (class_ptr, Selector.GetHandle ("appearance")) == IntPtr.Zero)
 				return IntPtr.Zero;
-			return Of (class_ptr, traits, string.Join (",", (containers ?? new Type [0]).Select (t => t.FullName)));
+			return Of (class_ptr, traits, string.Join (",", (containers ?? Type.EmptyTypes).Select (t => t.FullName)));
 		}
 	}
 
