@@ -33,7 +33,7 @@ namespace Shared.IOS.ZALNOREL
 
 		// -(void)setProgress:(NSInteger)mProgress;
 		[Export ("setProgress:")]
-		void SetProgress (int mProgress);
+		void SetProgress (nint mProgress);
 
 		// -(void)setProgressBarColors:(UIColor *_Nonnull)startColor endColor:(UIColor *_Nonnull)endColor;
 		[Export ("setProgressBarColors:endColor:")]
@@ -53,10 +53,10 @@ namespace Shared.IOS.ZALNOREL
 
 		// @property (assign) NSInteger mProgress;
 		[Export ("mProgress")]
-		int MProgress { get; set; }
+		nint MProgress { get; set; }
 
 		// @property (nonatomic, weak) id<RENVETOSeekBarProgressChangedDelegate> mProgressChangedDelegate;
-		[Export ("mProgressChangedDelegate", ArgumentSemantic.Weak)]
+		[NullAllowed, Export ("mProgressChangedDelegate", ArgumentSemantic.Weak)]
 		NSObject WeakMProgressChangedDelegate { get; set; }
 
 		/// <summary>
@@ -75,7 +75,7 @@ namespace Shared.IOS.ZALNOREL
 
 		// @property (assign) NSInteger mProgressTextSize;
 		[Export ("mProgressTextSize")]
-		int MProgressTextSize { get; set; }
+		nint MProgressTextSize { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nonnull pathBackColor;
 		[Export ("pathBackColor", ArgumentSemantic.Strong)]

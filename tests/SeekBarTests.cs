@@ -46,6 +46,10 @@ namespace Shared.IOS.ZALNOREL.Tests
 			bar.MProgressChangedDelegate = recorder;
 			Person.Drag (bar, P (0, 100), P (100, 0), P (200, 100));
 			Assert.Equal (new [] { "start", "changed 135", "stop 225" }, recorder.Calls);
+
+			bar.MProgressChangedDelegate = null;
+			Person.Drag (bar, P (200, 100), P (100, 0));
+			Assert.Equal (3, recorder.Calls.Count);
 		}
 
 		[Fact]

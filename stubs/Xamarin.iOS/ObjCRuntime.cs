@@ -399,6 +399,8 @@ namespace ObjCRuntime
 				return type.IsValueType ? Activator.CreateInstance (type) : null;
 			if (type.IsInstanceOfType (value) && !(value is IntPtr && type == typeof (object)))
 				return value;
+			if (value is IntPtr number && type.IsPrimitive)
+				return Convert.ChangeType ((long) number, type);
 			if (value is IntPtr handle) {
 				if (type == typeof (string))
 					return NSString.FromHandle (handle);
@@ -431,7 +433,7 @@ namespace ObjCRuntime
 				case null: return IntPtr.Zero;
 				case NSObject obj: return obj.Handle;
 				case string s: return new NSString (s).Handle;
-				default: return (IntPtr) value;
+				default: return value as IntPtr? ?? (IntPtr) Convert.ToInt64 (value);
 				}
 			}
 			return ToManaged (value, type);
